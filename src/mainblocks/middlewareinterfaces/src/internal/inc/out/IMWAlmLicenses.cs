@@ -1,0 +1,11 @@
+namespace Siemens.VirtualPlatform.Middleware.Interfaces.Internal
+{
+    public interface IMWAlmLicenses
+    {
+        bool ParseGrantResult(string xmlResult);
+
+        bool HasValidLicense();
+
+        void ClearLicenses();
+    }
+}

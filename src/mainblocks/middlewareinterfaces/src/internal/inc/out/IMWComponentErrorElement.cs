@@ -1,0 +1,13 @@
+namespace Siemens.VirtualPlatform.Middleware.Interfaces.Internal
+{
+  /// <summary>
+  /// Base component error element.
+  /// </summary>
+  public interface IMWComponentErrorElement
+  {
+    /// <summary>
+    /// Gets the data.
+    /// </summary>
+    object Data { get; }
+  }
+}

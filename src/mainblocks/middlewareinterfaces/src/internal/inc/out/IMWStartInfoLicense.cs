@@ -1,0 +1,7 @@
+namespace Siemens.VirtualPlatform.Middleware.Interfaces.Internal
+{
+    public interface IMWStartInfoLicense
+    {
+        VMxBasicLicenseTypeEnum GetLicenseKey { get; }
+    }
+}
