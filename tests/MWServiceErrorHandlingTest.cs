@@ -88,7 +88,7 @@ namespace Siemens.VirtualPlatform.Middleware.Interfaces.Tests
                 Assert.Equal(version, reply.Version);
                 Assert.Contains("Inf: No Debugging activated", faultTrace);
 
-                bool handled = true;
+                bool handled = false;
                 string errorTrace = ReadStandardError(() => handled = handler.HandleError(error));
                 Assert.True(handled);
                 Assert.Contains("Err: An error occured: " + error, errorTrace);
