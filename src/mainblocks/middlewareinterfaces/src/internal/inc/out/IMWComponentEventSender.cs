@@ -4,7 +4,7 @@ namespace Siemens.VirtualPlatform.Middleware.Interfaces.Internal
 {
     public interface IMWComponentEventSender
     {
-        nint GetSendEventCallbackAdress();
+        System.IntPtr GetSendEventCallbackAdress();
 
         bool SendEvent(uint nControllerId, VMxEventTypeEnum eventType, uint lParam, uint wParam);
     }
